@@ -57,9 +57,12 @@ namespace Infra.Utils.ExpressionTree
                     // differs from it makes Expression.Equal throw.
                     expression = Expression.Equal(memberExpression, Expression.Constant(value));
                     break;
+                case MethodType.Greater:
+                    expression = Expression.GreaterThan(memberExpression, Expression.Constant(value));
+                    break;
                 default:
-                    // Methods with no entry in the rule table, such as Greater, fall back to
-                    // equality instead of failing.
+                    // Methods with no entry in the rule table fall back to equality instead of
+                    // failing.
                     if (_rule == null || !_rule.Keys.Contains(m))
                     {
                         expression = Expression.Equal(memberExpression, Expression.Constant(value));

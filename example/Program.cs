@@ -1,0 +1,34 @@
+using System;
+using System.Linq;
+using Infra.Utils.ExpressionTree;
+
+namespace Example
+{
+    public class Tool
+    {
+        public string Name { get; set; }
+        public int Stars { get; set; }
+    }
+
+    public static class Program
+    {
+        public static void Main()
+        {
+            // Query by example: names containing "build" with more than 10 stars.
+            var tools = new[]
+            {
+                new Tool { Name = "msbuild", Stars = 50 },
+                new Tool { Name = "buildkit", Stars = 5 },
+                new Tool { Name = "pack", Stars = 90 }
+            };
+            var manager = new QueryManager(new DefaultValueRule(), new QueryGenerator());
+            manager.AddFilter("Name", MethodType.StringContain);
+            manager.AddFilter("Stars", MethodType.Greater);
+            var sample = new Tool { Name = "build", Stars = 10 };
+            foreach (var tool in tools.WhereAll(manager.Get(sample)))
+            {
+                Console.WriteLine("query: " + tool.Name + " " + tool.Stars);
+            }
+        }
+    }
+}
