@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.Linq;
+using Infra.CustomException;
 using Infra.Utils.ExpressionTree;
 
 namespace Example
@@ -29,6 +31,12 @@ namespace Example
             {
                 Console.WriteLine("query: " + tool.Name + " " + tool.Stars);
             }
+
+            // Layer exceptions: a message key, and a wrapped error handed to a logger.
+            var culture = CultureInfo.InvariantCulture;
+            Console.WriteLine("dal: " + new DalException("time_out").GetMessage(culture));
+            var util = new UtilException(new NullReferenceException("no tool"), entry => Console.WriteLine("log: " + entry));
+            Console.WriteLine("util: " + util.GetMessage(culture));
         }
     }
 }
