@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using Infra.CustomException;
 using Infra.Utils.ExpressionTree;
+using NuGet;
+using NuGet.Common;
 
 namespace Example
 {
@@ -10,6 +13,20 @@ namespace Example
     {
         public string Name { get; set; }
         public int Stars { get; set; }
+    }
+
+    public class SourceProvider : IPackageSourceProvider
+    {
+        private readonly Dictionary<string, string> _sources = new Dictionary<string, string>
+        {
+            { "local", "/srv/packages" }
+        };
+
+        public string ResolveSource(string source)
+        {
+            string url;
+            return _sources.TryGetValue(source, out url) ? url : source;
+        }
     }
 
     public static class Program
@@ -37,6 +54,11 @@ namespace Example
             Console.WriteLine("dal: " + new DalException("time_out").GetMessage(culture));
             var util = new UtilException(new NullReferenceException("no tool"), entry => Console.WriteLine("log: " + entry));
             Console.WriteLine("util: " + util.GetMessage(culture));
+
+            // Package sources: a name resolves to its path, a URL stays as it is.
+            var provider = new SourceProvider();
+            Console.WriteLine("source: " + provider.ResolveAndValidateSource("local"));
+            Console.WriteLine("source: " + provider.ResolveAndValidateSource("https://packages.example/feed"));
         }
     }
 }

@@ -12,6 +12,17 @@ namespace NuGet {
     internal partial class NuGetResources {
         
         /// <summary>
+        ///   Reads the entries of NuGetResources.resx.
+        /// </summary>
+        internal static global::System.Resources.ResourceManager ResourceManager { get; } =
+            new global::System.Resources.ResourceManager(typeof(NuGetResources));
+        
+        /// <summary>
+        ///   Null, so every lookup uses the calling thread's current UI culture.
+        /// </summary>
+        private static global::System.Globalization.CultureInfo resourceCulture = null;
+        
+        /// <summary>
         ///   Looks up a localized string similar to 已註冊的來源:.
         /// </summary>
         internal static string SourcesCommandRegisteredSources_cht {
