@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Linq;
+using System.Text;
 using Infra.CustomException;
 using Infra.Utils.ExpressionTree;
 using NuGet;
@@ -59,6 +61,24 @@ namespace Example
             var provider = new SourceProvider();
             Console.WriteLine("source: " + provider.ResolveAndValidateSource("local"));
             Console.WriteLine("source: " + provider.ResolveAndValidateSource("https://packages.example/feed"));
+
+            // The xmanifest: create and save one, then read it back.
+            var metadata = new XManifestMetadata
+            {
+                UninstallDependencies = new List<ManifestUninstallDependency>
+                {
+                    new ManifestUninstallDependency { Id = "Tools.Core", Version = "[1.0,2.0)" },
+                    new ManifestUninstallDependency { Id = "Tools.Extras" }
+                }
+            };
+            var stream = new MemoryStream();
+            XManifest.Create(metadata).Save(stream);
+            Console.WriteLine(Encoding.UTF8.GetString(stream.ToArray()));
+            stream.Position = 0;
+            foreach (var dependency in ((IXPackageMetadata)XManifest.ReadFrom(stream).Metadata).UninstallDependencies)
+            {
+                Console.WriteLine("read: " + dependency);
+            }
         }
     }
 }

@@ -1,0 +1,10 @@
+namespace NuGet
+{
+    internal static class ObjectExtensions
+    {
+        public static string ToStringSafe(this object obj)
+        {
+            return obj == null ? null : obj.ToString();
+        }
+    }
+}
