@@ -11,11 +11,6 @@ namespace NuGet
         /// </summary>
         public static IVersionSpec ParseVersionSpec(string value)
         {
-            if (value == null)
-            {
-                throw new ArgumentNullException("value");
-            }
-
             value = value.Trim();
             Version version;
             if (Version.TryParse(value, out version))
