@@ -53,19 +53,19 @@ namespace Infra.Utils.ExpressionTree
             switch (m)
             {
                 case MethodType.Equal:
-                    // The constant keeps the value's runtime type, so a property whose type
-                    // differs from it makes Expression.Equal throw.
-                    expression = Expression.Equal(memberExpression, Expression.Constant(value));
+                    // The constant takes the member's type, so a nullable member compares with its
+                    // boxed value.
+                    expression = Expression.Equal(memberExpression, Expression.Constant(value, memberExpression.Type));
                     break;
                 case MethodType.Greater:
-                    expression = Expression.GreaterThan(memberExpression, Expression.Constant(value));
+                    expression = Expression.GreaterThan(memberExpression, Expression.Constant(value, memberExpression.Type));
                     break;
                 default:
                     // Methods with no entry in the rule table fall back to equality instead of
                     // failing.
                     if (_rule == null || !_rule.Keys.Contains(m))
                     {
-                        expression = Expression.Equal(memberExpression, Expression.Constant(value));
+                        expression = Expression.Equal(memberExpression, Expression.Constant(value, memberExpression.Type));
                     }
                     else
                     {

@@ -42,9 +42,9 @@ namespace Infra.Utils.ExpressionTree
         /// <returns>Linq 목록</returns>
         public IEnumerable<Func<T, bool>> Get<T>(T item)
         {
-            // Properties come from the runtime type, but the lambda is built against T, so a
-            // property that exists only on a subclass is not found.
-            foreach (var prop in item.GetType().GetProperties())
+            // Properties come from T, the type the lambda is built against, so a subclass's own
+            // properties are left out.
+            foreach (var prop in typeof(T).GetProperties())
             {
                 object value = prop.GetValue(item);
                 // Default-valued properties are left out, so a sample with every value at default
