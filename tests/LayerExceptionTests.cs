@@ -48,6 +48,7 @@ namespace Tests
             var exception = new UtilException(error, logged.Add);
 
             Assert.Equal("A required value was missing (null reference).", exception.GetMessage(Culture));
+            Assert.Same(error, ((Exception)exception).InnerException);
             Assert.Same(error, logged[0]);
             Assert.Contains("Utils Error", (string)logged[1]);
             Assert.Contains("gone", (string)logged[1]);

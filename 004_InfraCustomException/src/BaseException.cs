@@ -46,9 +46,10 @@ namespace Infra.CustomException
         /// <param name="exception"> Exception </param>
         /// <param name="logger"> Log to manage BaseExceptions. </param>
         protected BaseException(Exception exception, Action<object> logger = null)
+            : base(null, exception)
         {
-            // This property hides Exception.InnerException, so the base Exception never sees the
-            // wrapped exception; code reading it through an Exception reference gets null.
+            // The base Exception gets the wrapped exception too, so code reading InnerException
+            // through an Exception reference sees it.
             InnerException = exception;
             Date = DateTime.Now;
             // Time is read from a second clock call, so it can differ slightly from Date's time of
