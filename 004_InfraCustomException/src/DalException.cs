@@ -15,19 +15,19 @@ namespace Infra.CustomException
             if (ex as SqlException != null && _logger != null)
             {
                 SqlException sqlEx = InnerException as SqlException;
-                StringBuilder bulder = new StringBuilder();
-                bulder.Append("******************************************************************* Data Access Layer Error ***********************************************************");
+                StringBuilder builder = new StringBuilder();
+                builder.Append("******************************************************************* Data Access Layer Error ***********************************************************");
 
                 int i = 0;
                 // One block per SqlError, indexed from 0, because a single SqlException can carry
                 // several server errors.
                 foreach (SqlError error in sqlEx.Errors)
                 {
-                    bulder.AppendFormat("Index #{0}\n Message:{1}\n LineNumber:{2}\n Source: {3}\n Procedure:{4}\n", i++, error.Message, error.LineNumber, error.Source, error.Procedure);
+                    builder.AppendFormat("Index #{0}\n Message:{1}\n LineNumber:{2}\n Source: {3}\n Procedure:{4}\n", i++, error.Message, error.LineNumber, error.Source, error.Procedure);
                 }
 
-                bulder.Append("******************************************************************* Data Access Layer Error ***********************************************************");
-                _logger(bulder.ToString());
+                builder.Append("******************************************************************* Data Access Layer Error ***********************************************************");
+                _logger(builder.ToString());
             }
         }
 

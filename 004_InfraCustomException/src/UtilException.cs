@@ -14,11 +14,11 @@ namespace Infra.CustomException
             // text with only its Message.
             if (_logger != null)
             {
-                StringBuilder bulder = new StringBuilder();
-                bulder.Append("******************************************************************* Utils Error ***********************************************************");
-                bulder.Append(ex.Message);
-                bulder.Append("******************************************************************* Utils Error ***********************************************************");
-                _logger(bulder.ToString());
+                StringBuilder builder = new StringBuilder();
+                builder.Append("******************************************************************* Utils Error ***********************************************************");
+                builder.Append(ex.Message);
+                builder.Append("******************************************************************* Utils Error ***********************************************************");
+                _logger(builder.ToString());
             }
         }
 
