@@ -13,19 +13,19 @@ namespace Infra.Utils.ExpressionTree
         /// Each entry pairs a type with the value treated as its default; only these eight types
         /// can ever be judged non-default.
         /// </summary>
-        private static readonly List<Tuple<Type, object>> _dic;
+        private static readonly List<Tuple<Type, object>> _defaultValues;
 
         static DefaultValueRule()
         {
-            _dic = new List<Tuple<Type, object>>();
-            _dic.Add(new Tuple<Type, object>(typeof(byte), (byte)0));
-            _dic.Add(new Tuple<Type, object>(typeof(short), (short)0));
-            _dic.Add(new Tuple<Type, object>(typeof(int), 0));
-            _dic.Add(new Tuple<Type, object>(typeof(long), 0L));
-            _dic.Add(new Tuple<Type, object>(typeof(decimal), 0m));
-            _dic.Add(new Tuple<Type, object>(typeof(double), 0d));
-            _dic.Add(new Tuple<Type, object>(typeof(string), ""));
-            _dic.Add(new Tuple<Type, object>(typeof(bool), false));
+            _defaultValues = new List<Tuple<Type, object>>();
+            _defaultValues.Add(new Tuple<Type, object>(typeof(byte), (byte)0));
+            _defaultValues.Add(new Tuple<Type, object>(typeof(short), (short)0));
+            _defaultValues.Add(new Tuple<Type, object>(typeof(int), 0));
+            _defaultValues.Add(new Tuple<Type, object>(typeof(long), 0L));
+            _defaultValues.Add(new Tuple<Type, object>(typeof(decimal), 0m));
+            _defaultValues.Add(new Tuple<Type, object>(typeof(double), 0d));
+            _defaultValues.Add(new Tuple<Type, object>(typeof(string), ""));
+            _defaultValues.Add(new Tuple<Type, object>(typeof(bool), false));
         }
 
         /// <summary>
@@ -39,11 +39,11 @@ namespace Infra.Utils.ExpressionTree
             // Null counts as default, so a null property never yields a condition.
             if (value != null)
             {
-                Type type = System.Type.GetType(value.GetType().FullName);
+                Type type = value.GetType();
                 // Non-default only when the type is listed and the value differs from its entry,
                 // so types not listed (DateTime, enums, nullable wrappers) always count as default
                 // and are skipped.
-                if (_dic.Any(a => a.Item1 == type && !a.Item2.Equals(value)))
+                if (_defaultValues.Any(a => a.Item1 == type && !a.Item2.Equals(value)))
                 {
                     _return = false;
                 }
