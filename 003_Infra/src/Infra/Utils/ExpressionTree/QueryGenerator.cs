@@ -18,7 +18,7 @@ namespace Infra.Utils.ExpressionTree
         static QueryGenerator()
         {
             _rule = new Dictionary<MethodType, MethodInfo>();
-            _rule.Add(MethodType.StringContain, Type.GetType("System.String").GetMethod("Contains", new Type[] { typeof(string) }));
+            _rule.Add(MethodType.StringContain, typeof(string).GetMethod("Contains", new Type[] { typeof(string) }));
         }
 
         public MethodType this[string index]
